@@ -98,11 +98,11 @@ namespace WTL_Viewer
             {
                 Thread _thread = new Thread(ExportLibrary) { IsBackground = true };
                 _exportThread = _thread;
+                _completed = false;
                 _exportThread.Start();
 
                 ControlPanel.Enabled = false;
                 ExportButton.Text = "Cancel";
-                _completed = false;
                 ExportTimer.Enabled = true;
             }
             else
@@ -203,6 +203,7 @@ namespace WTL_Viewer
             }
 
             if (_exportThread != null) _exportThread.Abort();
+            _exportThread = null;
         }
 
         private void ClearButton_Click(object sender, EventArgs e)
