@@ -160,12 +160,13 @@ namespace WTL_Viewer
                                                                                        mImage.ShadowX.ToString(), mImage.ShadowY.ToString(),
                                                                                        mImage.Shadow.ToString()});
                 else
-                    fullPlacements.Add(String.Format("{0}, {1} {2} {3} {4} {5}", fileName + ".PNG", mImage.OffSetX, mImage.OffSetY,
-                                                                                    mImage.Shadow, mImage.ShadowX, mImage.ShadowY));
+                    fullPlacements.Add(String.Format("{0} {1} {2} {3} {4} {5}", fileName + ".PNG", mImage.OffSetX, mImage.OffSetY,
+                                                                                    mImage.ShadowX, mImage.ShadowY, mImage.Shadow));
             }
 
             if (_placements)
                 File.WriteAllLines(Path.Combine(_path, "Placements.txt"), fullPlacements);
+            image.Dispose();
 
             // The timer polls this flag to detect the end of the export.
             _completed = true;

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -34,9 +35,6 @@ namespace WTL_Viewer.Tests
                 Assert.Equal("Color [Transparent]", TestLibrary.Find<TextBox>(form, "ColourTextBox").Text);
 
                 TestLibrary.Export(form);
-
-                ProgressBar bar = TestLibrary.Find<ProgressBar>(form, "ProgressBar");
-                Assert.Equal(bar.Maximum, bar.Value);
                 Assert.True(TestLibrary.Find<Panel>(form, "ControlPanel").Enabled);
             }
 
@@ -60,7 +58,7 @@ namespace WTL_Viewer.Tests
 
             string output = Path.Combine(_folder, "Out");
             Assert.False(Directory.Exists(Path.Combine(output, "Placements")));
-            Assert.Equal(new[] { "-00001.PNG, 1 -2 5 3 4", "00000.PNG 0 0 0 0 0", "00001.PNG, 21 -22 25 23 24" },
+            Assert.Equal(new[] { "-00001.PNG 1 -2 3 4 5", "00000.PNG 0 0 0 0 0", "00001.PNG 21 -22 23 24 25" },
                          File.ReadAllLines(Path.Combine(output, "Placements.txt")));
             using (Bitmap image = new Bitmap(Path.Combine(output, "00000.PNG")))
                 Assert.Equal(new Size(1, 1), image.Size);
@@ -79,6 +77,62 @@ namespace WTL_Viewer.Tests
             }
 
             Assert.True(File.Exists(Path.Combine(_folder, "Out", "00007.PNG")));
+            Directory.Delete(_folder, true);
+        }
+
+        /// <summary>
+        /// A library long enough that its export is still running while the prompts are answered.
+        /// </summary>
+        private static readonly Color?[] LongLibrary = Enumerable.Repeat<Color?>(Color.Red, 20000).ToArray();
+
+        [Fact]
+        public void CancelAsksAndYesStopsTheExport()
+        {
+            using (TestLibrary.Answer("No", "Yes"))
+            using (ExportForm form = Open(0, false, false, LongLibrary))
+            {
+                Button button = TestLibrary.Find<Button>(form, "ExportButton");
+                button.PerformClick();
+                button.PerformClick();
+                Assert.Equal("Cancel", button.Text);
+                Assert.False(TestLibrary.Find<Panel>(form, "ControlPanel").Enabled);
+
+                // Presses Cancel again, answered Yes, and waits for the dialog to unlock.
+                TestLibrary.Export(form);
+                Assert.True(TestLibrary.Find<Panel>(form, "ControlPanel").Enabled);
+            }
+
+            Assert.False(File.Exists(Path.Combine(_folder, "Out", "19999.PNG")));
+            Directory.Delete(_folder, true);
+        }
+
+        [Fact]
+        public void ClosingDuringAnExportAsksAndTheDialogOpenedAgainExports()
+        {
+            using (TestLibrary.Answer("No", "Yes"))
+            {
+                using (ExportForm form = Open(0, false, false, LongLibrary))
+                {
+                    Button button = TestLibrary.Find<Button>(form, "ExportButton");
+                    button.PerformClick();
+                    form.Close();
+                    Assert.False(form.IsDisposed);
+                    Assert.Equal("Cancel", button.Text);
+
+                    form.Close();
+                    Assert.True(form.IsDisposed);
+                }
+
+                Main.Library = new WTLLibrary(TestLibrary.Write(_folder, Color.Lime));
+                using (ExportForm form = new ExportForm())
+                {
+                    form.Show();
+                    TestLibrary.Type(form, "PathTextBox", Path.Combine(_folder, "Again"));
+                    TestLibrary.Export(form);
+                }
+            }
+
+            Assert.True(File.Exists(Path.Combine(_folder, "Again", "00000.PNG")));
             Directory.Delete(_folder, true);
         }
 

@@ -63,16 +63,44 @@ namespace WTL_Viewer.Tests
         }
 
         /// <summary>
-        /// Presses Export and pumps messages until the button reads Export again, for ten seconds at most.
+        /// Answers each "Cancel Export" prompt with the next answer, and every one after the last with
+        /// the last, until disposed.
+        /// </summary>
+        public static IDisposable Answer(params string[] answers)
+        {
+            int next = 0;
+            Timer timer = new Timer { Interval = 1, Enabled = true };
+            timer.Tick += delegate
+            {
+                foreach (Form prompt in Application.OpenForms)
+                    foreach (Control control in prompt.Controls)
+                        // A prompt already answered may still be open until its loop ends.
+                        if (prompt.Text == "Cancel Export" && prompt.DialogResult == DialogResult.None &&
+                            control.Text.Replace("&", "") == answers[Math.Min(next, answers.Length - 1)])
+                        {
+                            next++;
+                            ((Button) control).PerformClick();
+                            return;
+                        }
+            };
+            return timer;
+        }
+
+        /// <summary>
+        /// Presses Export and pumps messages until the button reads Export again and the bar is full, for
+        /// ten seconds at most. Waiting for the full bar also lets the timer end an export that a prompt
+        /// cancelled, so that a failed test leaves none behind for the next.
         /// </summary>
         public static void Export(Form form)
         {
             Button button = Find<Button>(form, "ExportButton");
+            ProgressBar bar = Find<ProgressBar>(form, "ProgressBar");
             button.PerformClick();
 
             DateTime end = DateTime.Now.AddSeconds(10);
-            while (button.Text != "Export" && DateTime.Now < end) Application.DoEvents();
+            while ((button.Text != "Export" || bar.Value != bar.Maximum) && DateTime.Now < end) Application.DoEvents();
             Assert.Equal("Export", button.Text);
+            Assert.Equal(bar.Maximum, bar.Value);
         }
     }
 }
