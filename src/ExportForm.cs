@@ -96,8 +96,7 @@ namespace WTL_Viewer
             // acts as Cancel.
             if (_exportThread == null)
             {
-                Thread _thread = new Thread(ExportLibrary) { IsBackground = true };
-                _exportThread = _thread;
+                _exportThread = new Thread(ExportLibrary) { IsBackground = true };
                 _completed = false;
                 _exportThread.Start();
 
